@@ -10,7 +10,7 @@ namespace BepInEx
     [AttributeUsage(AttributeTargets.Class)]
     public class BepInPlugin : Attribute
     {
-        public BepInPlugin(string GUID, string Name, string Version)
+        public BepInPlugin(string guid, string name, string version)
         {
         }
     }
@@ -26,7 +26,7 @@ namespace BepInEx
             HardDependency = 1
         }
 
-        public BepInDependency(string DependencyGUID, DependencyFlags Flags)
+        public BepInDependency(string guid, DependencyFlags flags)
         {
         }
     }
